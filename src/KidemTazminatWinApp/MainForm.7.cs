@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace KidemTazminatWinApp
+{
+    public partial class MainForm : Form
+    {
+    }
+}
