@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using KidemTazminatWinApp.Controls;
 using KidemTazminatWinApp.Models;
 using Microsoft.Office.Interop.Excel;
 using Application = Microsoft.Office.Interop.Excel.Application;
@@ -139,17 +137,17 @@ namespace KidemTazminatWinApp
                 // reference is dropped.
                 if (worksheet != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(worksheet)) System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
                 }
                 if (workbook != null)
                 {
                     workbook.Close(false);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(workbook)) System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
                 }
                 if (excel != null)
                 {
                     excel.Quit();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
                 }
                 // Forces the runtime wrappers to be collected so the Excel process can exit once
                 // the COM references are gone.

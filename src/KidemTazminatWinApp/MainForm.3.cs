@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using KidemTazminatWinApp.Data;
 using KidemTazminatWinApp.Models;
 using Microsoft.Office.Interop.Excel;
 using System;
@@ -10,14 +9,6 @@ namespace KidemTazminatWinApp
 {
     public partial class MainForm : Form
     {
-        private IniAyarlari iniAyarlari;
-        private DateEdit dtPGirisTarihi;
-        private DateEdit dtPCikisTarihi;
-        private CalcEdit txtToplamBrutUcret;
-        private CalcEdit txtOdenecekKidemTazminati;
-        private CalcEdit txtKidemTazminatiDamgaVergisi;
-        private CalcEdit txtHesaplananKidemTazminati;
-        private TextEdit txtHakettigiihbarGunu;
         // İhbar Tazminatı Bordrosu Oluşturma Metodu
         private void IhbarExcelBordrosuOlustur(TazminatRapor rapor)
         {
@@ -134,20 +125,20 @@ namespace KidemTazminatWinApp
             finally
             {
                 // Temizlik
-                if (worksheet != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
+                if (worksheet != null && System.Runtime.InteropServices.Marshal.IsComObject(worksheet)) System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
                 if (workbook != null)
                 {
                     // Passing false discards changes without a prompt. The saved copy is already
                     // on disk, and on cancel or error nothing is kept.
                     workbook.Close(false);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(workbook)) System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
                 }
                 if (excelApp != null)
                 {
                     // Quit runs on every path, including when the dialog is cancelled or an
                     // exception was shown. Without it the hidden Excel instance would stay alive.
                     excelApp.Quit();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
                 }
 
                 // Forcing a collection and then waiting for finalizers releases the leftover

@@ -245,13 +245,13 @@ namespace KidemTazminatWinApp
                 {
                     ((Microsoft.Office.Interop.Word._Document)document).Close();
                     // The document is released before the application that owns it.
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(document);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(document)) System.Runtime.InteropServices.Marshal.ReleaseComObject(document);
                 }
 
                 if (wordApp != null)
                 {
                     ((Microsoft.Office.Interop.Word._Application)wordApp).Quit();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(wordApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
                 }
 
                 // Collecting and waiting for finalizers clears any leftover COM wrappers, so the

@@ -235,7 +235,7 @@ namespace KidemTazminatWinApp
                 if (document != null)
                 {
                     document.Close();
-                    Marshal.ReleaseComObject(document);
+                    if (Marshal.IsComObject(document)) Marshal.ReleaseComObject(document);
                 }
 
                 // Quit runs after the document is closed, so Word is never asked to exit with this
@@ -244,7 +244,7 @@ namespace KidemTazminatWinApp
                 if (word != null)
                 {
                     word.Quit();
-                    Marshal.ReleaseComObject(word);
+                    if (Marshal.IsComObject(word)) Marshal.ReleaseComObject(word);
                 }
 
                 // Runs a full collection and waits for finalizers after releasing the document and
@@ -366,13 +366,15 @@ namespace KidemTazminatWinApp
                 Microsoft.Office.Interop.Word.Range mainTextRange = mainText.Range;
                 // A text match only finds the first place the digits appear in the body. If the
                 // employer title, the registry number or a date contains the same digits, the
-                // match lands there.
+                // match lands there. Words takes a 1-based word index, so the character index of
+                // the match is turned into the number of words before it.
                 int foundIndex = mainTextRange.Text.IndexOf(ihbarGunu.ToString());
                 if (foundIndex != -1)
                 {
+                    int kelimeSirasi = mainTextRange.Text.Substring(0, foundIndex).Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Length;
                     Microsoft.Office.Interop.Word.Range wordRange = mainTextRange;
-                    wordRange.Words[foundIndex + 1].Font.Bold = 1;
-                    wordRange.Words[foundIndex + 3].Font.Bold = 1;
+                    wordRange.Words[kelimeSirasi + 1].Font.Bold = 1;
+                    wordRange.Words[kelimeSirasi + 3].Font.Bold = 1;
                 }
 
                 // Tebliğ Tarihi
@@ -466,13 +468,13 @@ namespace KidemTazminatWinApp
                 if (document != null)
                 {
                     document.Close();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(document);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(document)) System.Runtime.InteropServices.Marshal.ReleaseComObject(document);
                 }
 
                 if (word != null)
                 {
                     word.Quit();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(word);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(word)) System.Runtime.InteropServices.Marshal.ReleaseComObject(word);
                 }
 
                 // COM nesnelerini serbest bırakma

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
+using KidemTazminat.Reports;
 
 namespace KidemTazminatWinApp
 {
@@ -207,12 +208,12 @@ namespace KidemTazminatWinApp
                 if (wordDoc != null)
                 {
                     wordDoc.Close();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(wordDoc);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(wordDoc)) System.Runtime.InteropServices.Marshal.ReleaseComObject(wordDoc);
                 }
                 if (wordApp != null)
                 {
                     wordApp.Quit();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(wordApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
                 }
                 GC.Collect();
                 GC.WaitForPendingFinalizers();

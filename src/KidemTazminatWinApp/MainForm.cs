@@ -385,8 +385,10 @@ namespace KidemTazminatWinApp
                 TazminatHesapSonucu kidemSonuc = null;
                 try
                 {
-                    // The last two arguments, the type flag and the trailing 0m, are the only ones
-                    // that differ from the notice pay call below. The cap, stamp tax rate and
+                    // The last two arguments, the type flag and the carried income tax base, are
+                    // the only ones that differ from the notice pay call below: severance pays no
+                    // income tax, so it passes 0m, while notice pay is taxed on top of the base
+                    // carried from Parametre.ini (TGvMatrah). The cap, stamp tax rate and
                     // income tax brackets and rates are read from iniAyarlari on every click, so a
                     // settings change takes effect on the next calculation.
                     kidemSonuc = HesaplamaHelper.KidemIhbarHesapla(
@@ -436,7 +438,7 @@ namespace KidemTazminatWinApp
                         iniAyarlari.GelirVergisiDilimleri,
                         iniAyarlari.GelirVergisiOranlari,
                         TazminatTuru.Ihbar,
-                        0m);
+                        iniAyarlari.GelirVergisiMatrahi);
 
                     // The notice group shows service months and the entitled notice days from the
                     // same result type. The severance group uses the year, month and day fields

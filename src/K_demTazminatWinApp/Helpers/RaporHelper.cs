@@ -1,4 +1,5 @@
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting;
 using KidemTazminatWinApp.Models;
 using System;
 using System.Drawing;

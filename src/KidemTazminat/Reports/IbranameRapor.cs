@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Drawing;
 using DevExpress.Drawing.Printing;
 using KidemTazminatWinApp.Models;
 using System.Drawing;
