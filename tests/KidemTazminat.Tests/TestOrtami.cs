@@ -22,6 +22,15 @@ namespace KidemTazminat.Tests
     public abstract class TestOrtami : IDisposable
     {
         public static string IniYolu => Path.Combine(Application.StartupPath, "Parametre.ini");
+        public static string LisansYolu => Path.Combine(Application.StartupPath, "Lisans.dat");
+
+        protected const string Isveren = "Örnek Gıda San. ve Tic. A.Ş.";
+        protected const string Calisan = "Ayşe Yılmaz";
+
+        /// <summary>
+        /// Answers every modal window the test's jobs open, for the whole test.
+        /// </summary>
+        protected readonly Diyaloglar Diyaloglar;
 
         private readonly List<Form> acilanlar = new List<Form>();
 
@@ -30,13 +39,17 @@ namespace KidemTazminat.Tests
             Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr-TR");
             File.Delete(IniYolu);
+            File.Delete(LisansYolu);
+            Diyaloglar = new Diyaloglar();
         }
 
         public void Dispose()
         {
             foreach (Form form in acilanlar)
                 form.Dispose();
+            Diyaloglar.Dispose();
             File.Delete(IniYolu);
+            File.Delete(LisansYolu);
         }
 
         /// <summary>
@@ -53,30 +66,43 @@ namespace KidemTazminat.Tests
         {
             var form = new MainForm();
             acilanlar.Add(form);
+            Diyaloglar.Bilinen(form);
             form.Show();
             Application.DoEvents();
             return form;
         }
 
         /// <summary>
+        /// The main window after a calculation for 01.01.2020 - 01.07.2023 and 30000 + 5000 gross,
+        /// with the employer and employee in Parametre.ini.
+        /// </summary>
+        protected MainForm HesaplanmisPencere()
+        {
+            AyarEkle($"[Isveren]\nUnvani={Isveren}\nVDairesi=Kadıköy\nVNo=1234567890\nSSKNO=4.1011.01\nAdresi=Moda Cad. No:5\n" +
+                $"[Calisan]\nAdSoyad={Calisan}\nTCKimlikNo=12345678901\nAdresi=Bağdat Cad. 10");
+            var form = AnaPencereAc();
+            Hesapla(form, "01.01.2020", "01.07.2023", "30000", "5000");
+            return form;
+        }
+
+        /// <summary>
         /// Types the dates and wages into the main window and clicks Hesapla.
         /// </summary>
-        protected static void Hesapla(MainForm form, string giris, string cikis, string aylik, string ilave, Diyaloglar diyaloglar = null)
+        protected static void Hesapla(MainForm form, string giris, string cikis, string aylik, string ilave)
         {
             Alan<DateEdit>(form, "dtPGirisTarihi").Text = giris;
             Alan<DateEdit>(form, "dtPCikisTarihi").Text = cikis;
             Alan<CalcEdit>(form, "txtEnSonAylikBrutUcret").Text = aylik;
             Alan<CalcEdit>(form, "txtilaveBrutUcret").Text = ilave;
-            Tikla(form, "toolStripBtnHesapla", diyaloglar);
+            Tikla(form, "toolStripBtnHesapla");
         }
 
         /// <summary>
-        /// Clicks a toolbar button or menu item of the form; the dialogs it opens are answered.
+        /// Clicks a toolbar button or menu item of the form, as the user does.
         /// </summary>
-        protected static void Tikla(Form form, string oge, Diyaloglar diyaloglar = null)
+        protected static void Tikla(Form form, string oge)
         {
-            using (diyaloglar == null ? diyaloglar = new Diyaloglar() : null)
-                Alan<ToolStripItem>(form, oge).PerformClick();
+            Alan<ToolStripItem>(form, oge).PerformClick();
         }
 
         protected static T Alan<T>(object nesne, string ad)
@@ -146,11 +172,21 @@ namespace KidemTazminat.Tests
                     Onizlemeler.Add(Tumu(form).OfType<TextBox>().Single().Text);
                     form.Close();
                 }
-                else
+                else if (FormaGelince != null)
                 {
-                    FormaGelince?.Invoke(form);
+                    // Run after this tick, so the windows the test's clicks open get answered too.
+                    Form pencere = form;
+                    form.BeginInvoke((Action)(() => FormaGelince(pencere)));
                 }
             }
+        }
+
+        /// <summary>
+        /// A window the test opened itself, which is not answered.
+        /// </summary>
+        public void Bilinen(Form form)
+        {
+            gorulenler.Add(form);
         }
 
         private static IEnumerable<Control> Tumu(Control kap)
