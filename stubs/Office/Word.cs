@@ -280,7 +280,8 @@ namespace Microsoft.Office.Interop.Word
     }
 
     // The words of a range, 1-based: each is a run of non-whitespace characters together with the
-    // whitespace after it (\s and \S follow char.IsWhiteSpace).
+    // whitespace after it (\s and \S follow char.IsWhiteSpace); whitespace before the first word
+    // belongs to no word.
     public class Words
     {
         internal Range Range;
@@ -289,7 +290,7 @@ namespace Microsoft.Office.Interop.Word
         {
             get
             {
-                MatchCollection words = Regex.Matches(Range.Text, @"\S+\s*|\s+");
+                MatchCollection words = Regex.Matches(Range.Text, @"\S+\s*");
                 if (Index < 1 || Index > words.Count)
                 {
                     throw Table.NoSuchMember();
