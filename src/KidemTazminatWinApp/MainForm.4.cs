@@ -168,9 +168,9 @@ namespace KidemTazminatWinApp
                 calisanTable.Cell(satirIndex, 2).Range.Text = tazminatRaporu.KidemTazminati.ToString("N2");
                 satirIndex++;
 
-                 // The stamp tax rate is shown per mille, as the label says. A rate of 7.59 prints
-                 // as "Binde 7.59"; the amount itself comes already computed from the report.
-                 var damgaOrani =    Convert.ToDecimal(iniAyarlari.GetDamgaVergisiOrani());
+                 // The stamp tax rate is shown per mille, as the label says. A rate of 7,59 prints
+                 // as "Binde 7,59"; the amount itself comes already computed from the report.
+                 var damgaOrani =    Convert.ToDecimal(iniAyarlari.DamgaVergisiOrani);
                 calisanTable.Cell(satirIndex, 1).Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
                 calisanTable.Cell(satirIndex, 1).Range.Text = $"Damga Vergisi (Binde {damgaOrani})";
                 calisanTable.Cell(satirIndex, 2).Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;

@@ -158,7 +158,7 @@ namespace KidemTazminatWinApp
 
                 // The stamp-duty rate is only shown in the label, as a per-thousand figure. The
                 // amount printed beside it is the value already held in tazminatRaporu.
-                decimal damgaVergisiOrani = Convert.ToDecimal(iniAyarlari.GetDamgaVergisiOrani());
+                decimal damgaVergisiOrani = Convert.ToDecimal(iniAyarlari.DamgaVergisiOrani);
                 table.Cell(row, 1).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
                 table.Cell(row, 1).Range.Text = string.Format("Damga Vergisi (Binde {0})", damgaVergisiOrani);
                 table.Cell(row, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphRight;

@@ -45,10 +45,10 @@ namespace KidemTazminat.Tests
         }
 
         [Theory]
-        [InlineData("btnToolStripWordKidemRaporla", "KIDEM TAZMİNATI BORDROSU", "Brüt Kıdem Tazminatı122.452,05", "Kıdem Tazminatı Raporu başarıyla oluşturuldu.")]
-        [InlineData("btnToolStripWordihbarRaporla", "İHBAR TAZMİNATI BORDROSU", "Brüt İhbar Tazminatı65.333,33", "İhbar Tazminatı Raporu başarıyla oluşturuldu.")]
-        [InlineData("btnToolStripibranameRporWord", "İBRANAME", "Kıdem Tazminatı121.522,64 TL", "İbraname Raporu başarıyla oluşturuldu.")]
-        public void WordBelgesiFormdakiDegerlerleKaydedilir(string oge, string baslik, string deger, string mesaj)
+        [InlineData("btnToolStripWordKidemRaporla", "KIDEM TAZMİNATI BORDROSU", "Kıdem Tazminatı Raporu başarıyla oluşturuldu.", "Brüt Kıdem Tazminatı122.452,05", "Damga Vergisi (Binde 7,59)929,41")]
+        [InlineData("btnToolStripWordihbarRaporla", "İHBAR TAZMİNATI BORDROSU", "İhbar Tazminatı Raporu başarıyla oluşturuldu.", "Brüt İhbar Tazminatı65.333,33", "Damga Vergisi (Binde 7,59)495,88")]
+        [InlineData("btnToolStripibranameRporWord", "İBRANAME", "İbraname Raporu başarıyla oluşturuldu.", "Kıdem Tazminatı121.522,64 TL")]
+        public void WordBelgesiFormdakiDegerlerleKaydedilir(string oge, string baslik, string mesaj, params string[] degerler)
         {
             var form = HesaplanmisPencere();
             Diyaloglar.KayitYolu = GeciciDosya(".docx");
@@ -60,7 +60,7 @@ namespace KidemTazminat.Tests
             Assert.StartsWith(baslik, metin);
             Assert.Contains(Isveren, metin);
             Assert.Contains(Calisan, metin);
-            Assert.Contains(deger, metin);
+            Assert.All(degerler, deger => Assert.Contains(deger, metin));
         }
 
         [Fact]
