@@ -243,7 +243,9 @@ namespace KidemTazminatWinApp
                 // Kaynakları temizle
                 if (document != null)
                 {
-                    ((Microsoft.Office.Interop.Word._Document)document).Close();
+                    // Closed without saving: after a cancelled save or an error, a hidden Word
+                    // would otherwise wait for an answer to its save prompt.
+                    ((Microsoft.Office.Interop.Word._Document)document).Close(WdSaveOptions.wdDoNotSaveChanges);
                     // The document is released before the application that owns it.
                     if (System.Runtime.InteropServices.Marshal.IsComObject(document)) System.Runtime.InteropServices.Marshal.ReleaseComObject(document);
                 }

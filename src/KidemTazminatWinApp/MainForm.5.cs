@@ -110,7 +110,7 @@ namespace KidemTazminatWinApp
                 row++;
 
                 table.Cell(row, 1).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
-                table.Cell(row, 1).Range.Text = "İhbar Başlangıç Tarihi";
+                table.Cell(row, 1).Range.Text = "İşe Giriş Tarihi";
                 table.Cell(row, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 table.Cell(row, 2).Range.Text = tazminatRaporu.IseGirisTarihi.ToString("dd.MM.yyyy");
                 row++;
@@ -231,10 +231,11 @@ namespace KidemTazminatWinApp
             {
                 // Close runs before ReleaseComObject because the wrapper cannot be used once it is
                 // released. Cleanup runs on success, on error and on a cancelled save, and the
-                // null checks cover a failure while Word was starting.
+                // null checks cover a failure while Word was starting. The document is closed
+                // without saving, so a hidden Word never waits on its save prompt.
                 if (document != null)
                 {
-                    document.Close();
+                    document.Close(Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges);
                     if (Marshal.IsComObject(document)) Marshal.ReleaseComObject(document);
                 }
 
@@ -286,7 +287,7 @@ namespace KidemTazminatWinApp
                     Convert.ToInt32(txtKidemYil.EditValue ?? 0),
                     Convert.ToInt32(txtKidemAy.EditValue ?? 0),
                     Convert.ToInt32(txtKidemGun.EditValue ?? 0),
-                    Convert.ToInt32(txtKidemGun.EditValue ?? 0)
+                    Convert.ToInt32(txtHakettigiihbarGunu.EditValue ?? 0)
                 );
 
                 // Giriş ve çıkış tarihlerini tazminatRaporu'ya ekleyin
@@ -467,7 +468,7 @@ namespace KidemTazminatWinApp
                 // Word belgesini ve uygulamayı kapatma işlemleri
                 if (document != null)
                 {
-                    document.Close();
+                    document.Close(Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges);
                     if (System.Runtime.InteropServices.Marshal.IsComObject(document)) System.Runtime.InteropServices.Marshal.ReleaseComObject(document);
                 }
 

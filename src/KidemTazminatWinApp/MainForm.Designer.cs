@@ -52,7 +52,7 @@ namespace KidemTazminatWinApp
                    Convert.ToInt32(txtKidemYil.EditValue ?? 0),
                    Convert.ToInt32(txtKidemAy.EditValue ?? 0),
                    Convert.ToInt32(txtKidemGun.EditValue ?? 0),
-                   Convert.ToInt32(txtKidemGun.EditValue ?? 0)
+                   Convert.ToInt32(txtHakettigiihbarGunu.EditValue ?? 0)
                );
                 IbranameRaporOlustur(tazminatRaporu);
             }
@@ -207,7 +207,8 @@ namespace KidemTazminatWinApp
                 // Temizlik
                 if (wordDoc != null)
                 {
-                    wordDoc.Close();
+                    // Closed without saving, so a hidden Word never waits on its save prompt.
+                    wordDoc.Close(Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges);
                     if (System.Runtime.InteropServices.Marshal.IsComObject(wordDoc)) System.Runtime.InteropServices.Marshal.ReleaseComObject(wordDoc);
                 }
                 if (wordApp != null)
@@ -252,7 +253,7 @@ namespace KidemTazminatWinApp
                     Convert.ToInt32(txtKidemYil.EditValue ?? 0),
                     Convert.ToInt32(txtKidemAy.EditValue ?? 0),
                     Convert.ToInt32(txtKidemGun.EditValue ?? 0),
-                    Convert.ToInt32(txtKidemGun.EditValue ?? 0)
+                    Convert.ToInt32(txtHakettigiihbarGunu.EditValue ?? 0)
                 );
                 using (var report = new KıdemTazminatWinApp.Reports.XtraReports.KidemTazminatiRapor())
                 {

@@ -45,9 +45,14 @@ namespace Microsoft.Office.Interop.Word
         void Quit();
     }
 
+    public enum WdSaveOptions
+    {
+        wdDoNotSaveChanges = 0
+    }
+
     public interface _Document
     {
-        void Close();
+        void Close(object SaveChanges = null);
     }
 
     public class Application : _Application
@@ -81,6 +86,7 @@ namespace Microsoft.Office.Interop.Word
     public class Document : _Document
     {
         internal readonly List<object> Body = new List<object>(); // Paragraph and Table objects in order
+        private bool saved;
 
         internal Document()
         {
@@ -96,10 +102,21 @@ namespace Microsoft.Office.Interop.Word
         public Range Content => new Range(this, null);
 
         // Writes an A4 .docx file.
-        public void SaveAs2(string FileName) => DocxWriter.Save(this, FileName);
-
-        public void Close()
+        public void SaveAs2(string FileName)
         {
+            DocxWriter.Save(this, FileName);
+            saved = true;
+        }
+
+        // A document the program has added and not yet saved has changes, and Word asks whether to
+        // save them unless SaveChanges says not to. A hidden Word waits on that prompt for ever, so
+        // the stand-in throws instead.
+        public void Close(object SaveChanges = null)
+        {
+            if (!saved && !(SaveChanges is WdSaveOptions.wdDoNotSaveChanges))
+            {
+                throw new COMException("Word is waiting for an answer to its prompt to save the changes.");
+            }
         }
 
         internal int IndexOf(Paragraph paragraph)

@@ -63,6 +63,23 @@ namespace KidemTazminat.Tests
             Assert.All(degerler, deger => Assert.Contains(deger, metin));
         }
 
+        /// <summary>
+        /// A cancelled save leaves the document unsaved; Word must close it without asking.
+        /// </summary>
+        [Theory]
+        [InlineData("btnToolStripWordKidemRaporla")]
+        [InlineData("btnToolStripWordihbarRaporla")]
+        [InlineData("btnToolStripFesihBildirimiWord")]
+        [InlineData("btnToolStripibranameRporWord")]
+        public void WordKaydiIptalEdilinceBelgeSorusuzKapanir(string oge)
+        {
+            var form = HesaplanmisPencere();
+
+            Tikla(form, oge);
+
+            Assert.Empty(Diyaloglar.Mesajlar);
+        }
+
         [Fact]
         public void FesihBildirimiIhbarGunuKalinOlarakKaydedilir()
         {

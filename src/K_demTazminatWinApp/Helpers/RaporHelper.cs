@@ -25,21 +25,24 @@ namespace KıdemTazminatWinApp.Helpers
         {
             try
             {
-                XtraReport raporum = RaporOlustur(rapor);
-
-                // Turning the margins warning off keeps direct printing from stopping to ask about
-                // margins.
-                if (direktYazdir)
+                // The report, with its bands and controls, is disposed once it has been shown or
+                // printed.
+                using (XtraReport raporum = RaporOlustur(rapor))
                 {
-                    // Yazıcı ayarları
-                    raporum.ShowPrintMarginsWarning = false;
-                    // An empty printer name sends the job to the default printer without a print
-                    // dialog.
-                    raporum.Print("");
-                }
-                else
-                {
-                    raporum.ShowPreviewDialog();
+                    // Turning the margins warning off keeps direct printing from stopping to ask about
+                    // margins.
+                    if (direktYazdir)
+                    {
+                        // Yazıcı ayarları
+                        raporum.ShowPrintMarginsWarning = false;
+                        // An empty printer name sends the job to the default printer without a print
+                        // dialog.
+                        raporum.Print("");
+                    }
+                    else
+                    {
+                        raporum.ShowPreviewDialog();
+                    }
                 }
             }
             catch (Exception ex)
@@ -72,7 +75,7 @@ namespace KıdemTazminatWinApp.Helpers
 
             baslikBandi.Height = 100;
             // All content is placed by absolute offsets in this single detail band. The last
-            // element, the footnote, ends at 750 + 200 + 30 = 980, which is past this 900 height.
+            // element, the footnote, ends at 720 + 200 + 30 = 950, which is past this 900 height.
             detayBandi.Height = 900;
             sayfaBasliBandi.Height = 50;
             sayfaAltBilgiBandi.Height = 50;
@@ -158,9 +161,9 @@ namespace KıdemTazminatWinApp.Helpers
         "", // Boş satır
         $"TOPLAM NET ÖDEME: {rapor.ToplamNetTazminat:N2} TL"
     });
-            // Twelve lines give a 270-high panel, which is taller than this 250 step. The
-            // signature area therefore starts 20 units inside the bottom of the calculation box.
-            yPozisyon += 250;
+            // Twelve lines give a 270-high panel, so 290 leaves a 20-unit gap before the signature
+            // area.
+            yPozisyon += 290;
 
             // İmza alanı
             AddSignatureArea(detayBandi, yPozisyon);

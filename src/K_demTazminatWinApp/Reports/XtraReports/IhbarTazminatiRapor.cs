@@ -16,7 +16,7 @@ namespace KıdemTazminatWinApp.Reports.XtraReports
             {
                 ("Adı Soyadı", rapor.CalisanAdi, Sol),
                 ("TC Kimlik No", rapor.TCKimlikNo, Sol),
-                ("İhbar Başlangıç Tarihi", rapor.IseGirisTarihi.ToString("dd.MM.yyyy"), Orta),
+                ("İşe Giriş Tarihi", rapor.IseGirisTarihi.ToString("dd.MM.yyyy"), Orta),
                 ("İşten Çıkış Tarihi", rapor.IstenCikisTarihi.ToString("dd.MM.yyyy"), Orta),
                 ("Aylık Brüt Ücreti", rapor.BrutMaas.ToString("N2"), Sag),
                 ("Günlük Brüt Ücreti", (rapor.BrutMaas / 30).ToString("N2"), Sag),
