@@ -1,8 +1,0 @@
-using System.Windows.Forms;
-
-namespace KidemTazminatWinApp
-{
-    public partial class MainForm : Form
-    {
-    }
-}
