@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraReports.UI;
 using KidemTazminat.Reports;
 
 namespace KidemTazminatWinApp

@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Diagnostics;
 using KidemTazminatWinApp.Models;
-using DevExpress.XtraPrinting;
-using System.Security.Principal;
 using System.Runtime.InteropServices;
-using System.Collections.Concurrent;
-using DevExpress.Data;
 
 namespace KidemTazminatWinApp
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.Data;
 using DevExpress.XtraEditors;
 using Microsoft.Office.Interop.Word;
 using KidemTazminatWinApp.Models;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using KidemTazminatWinApp.Models;
-using KıdemTazminatWinApp.Helpers;
 using KidemTazminatWinApp.Forms;
 
 namespace KidemTazminatWinApp

@@ -1,6 +1,4 @@
-using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using KidemTazminatWinApp.Models;

@@ -1,7 +1,4 @@
 using System;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting;
-using DevExpress.Drawing.Printing;
 using KidemTazminatWinApp.Models;
 using System.Drawing;
 

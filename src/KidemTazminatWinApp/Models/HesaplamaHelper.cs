@@ -1,5 +1,4 @@
 using System;
-using KıdemTazminatWinApp.Helpers;
 
 namespace KidemTazminatWinApp.Models
 {

@@ -5,7 +5,6 @@ using System.Text;
 using System.Runtime.InteropServices;
 using System.Globalization;
 using System.Windows.Forms;
-using KidemTazminatWinApp.Helpers;
 
 
 namespace KidemTazminatWinApp.Models

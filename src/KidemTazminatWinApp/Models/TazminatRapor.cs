@@ -1,5 +1,3 @@
-using DevExpress.XtraEditors;
-using KıdemTazminatWinApp.Helpers;
 using System;
 
 

@@ -4,9 +4,6 @@ using KidemTazminatWinApp.Models;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraReports.UI;
-using System.Drawing;
-using System.Windows.Forms; // MessageBoxButtons için
 using DevExpress.XtraEditors; // XtraMessageBox için
 namespace KıdemTazminatWinApp.Helpers
 {
