@@ -59,9 +59,9 @@ namespace KidemTazminatWinApp
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripBtn_Parametre = new System.Windows.Forms.ToolStripButton();
             this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
-            this.bildirimelrToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.bildirimlerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.btnToolStripFesihBildirimiWord = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnToolStripibranameRporWord = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnToolStripibranameRaporWord = new System.Windows.Forms.ToolStripMenuItem();
             this.raporOluşturToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.btnToolStripFesihBildirimiDevexpressRapor = new System.Windows.Forms.ToolStripMenuItem();
             this.btnToolStripibranameDevexpressRapor = new System.Windows.Forms.ToolStripMenuItem();
@@ -70,12 +70,12 @@ namespace KidemTazminatWinApp
             this.btnToolStripWordKidemRaporla = new System.Windows.Forms.ToolStripMenuItem();
             this.btnToolStripWordihbarRaporla = new System.Windows.Forms.ToolStripMenuItem();
             this.raporOluşturToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnToolStripDevexpresslKidemRaporla = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnToolStripDevexpresslIhbarRaporla = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnToolStripDevexpressKidemRaporla = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnToolStripDevexpressIhbarRaporla = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripBtnHesapla = new System.Windows.Forms.ToolStripButton();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.toolStripStatusLabelTarih = new System.Windows.Forms.ToolStripStatusLabel();
-            this.toolStripStatusLabelSaat = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabelWebAdresi = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabelVersiyon = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripSplitButton1 = new System.Windows.Forms.ToolStripSplitButton();
             this.hakkındaToolStripMenuItemHakkinda = new System.Windows.Forms.ToolStripMenuItem();
             this.lisansBilgileriToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -646,7 +646,7 @@ namespace KidemTazminatWinApp
             // toolStripDropDownButton1
             // 
             this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.bildirimelrToolStripMenuItem,
+            this.bildirimlerToolStripMenuItem,
             this.btnToolStripExcelKidemRaporla,
             this.btnToolStripExcelihbarRaporla,
             this.btnToolStripWordKidemRaporla,
@@ -658,19 +658,19 @@ namespace KidemTazminatWinApp
             this.toolStripDropDownButton1.Size = new System.Drawing.Size(83, 24);
             this.toolStripDropDownButton1.Text = "Rapor";
             // 
-            // bildirimelrToolStripMenuItem
+            // bildirimlerToolStripMenuItem
             // 
-            this.bildirimelrToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(128, 255, 255);
-            this.bildirimelrToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.bildirimlerToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(128, 255, 255);
+            this.bildirimlerToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.btnToolStripFesihBildirimiWord,
-            this.btnToolStripibranameRporWord,
+            this.btnToolStripibranameRaporWord,
             this.raporOluşturToolStripMenuItem1});
-            this.bildirimelrToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 8F, System.Drawing.FontStyle.Bold);
-            this.bildirimelrToolStripMenuItem.ForeColor = System.Drawing.Color.FromArgb(0, 0, 64);
-            this.bildirimelrToolStripMenuItem.Image = global::KıdemTazminatWinApp.Properties.Resources.preferences_contact_list;
-            this.bildirimelrToolStripMenuItem.Name = "bildirimelrToolStripMenuItem";
-            this.bildirimelrToolStripMenuItem.Size = new System.Drawing.Size(387, 26);
-            this.bildirimelrToolStripMenuItem.Text = "Bildirimler";
+            this.bildirimlerToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 8F, System.Drawing.FontStyle.Bold);
+            this.bildirimlerToolStripMenuItem.ForeColor = System.Drawing.Color.FromArgb(0, 0, 64);
+            this.bildirimlerToolStripMenuItem.Image = global::KıdemTazminatWinApp.Properties.Resources.preferences_contact_list;
+            this.bildirimlerToolStripMenuItem.Name = "bildirimlerToolStripMenuItem";
+            this.bildirimlerToolStripMenuItem.Size = new System.Drawing.Size(387, 26);
+            this.bildirimlerToolStripMenuItem.Text = "Bildirimler";
             // 
             // btnToolStripFesihBildirimiWord
             // 
@@ -680,13 +680,13 @@ namespace KidemTazminatWinApp
             this.btnToolStripFesihBildirimiWord.Text = "Fesih Bildirimi Word Raporla";
             this.btnToolStripFesihBildirimiWord.Click += new System.EventHandler(this.btnToolStripFesihBildirimiWord_Click);
             // 
-            // btnToolStripibranameRporWord
+            // btnToolStripibranameRaporWord
             // 
-            this.btnToolStripibranameRporWord.Image = global::KıdemTazminatWinApp.Properties.Resources.Numbered_list;
-            this.btnToolStripibranameRporWord.Name = "btnToolStripibranameRporWord";
-            this.btnToolStripibranameRporWord.Size = new System.Drawing.Size(285, 26);
-            this.btnToolStripibranameRporWord.Text = "İbraname Word Raporla";
-            this.btnToolStripibranameRporWord.Click += new System.EventHandler(this.btnToolStripibranameRporWord_Click);
+            this.btnToolStripibranameRaporWord.Image = global::KıdemTazminatWinApp.Properties.Resources.Numbered_list;
+            this.btnToolStripibranameRaporWord.Name = "btnToolStripibranameRaporWord";
+            this.btnToolStripibranameRaporWord.Size = new System.Drawing.Size(285, 26);
+            this.btnToolStripibranameRaporWord.Text = "İbraname Word Raporla";
+            this.btnToolStripibranameRaporWord.Click += new System.EventHandler(this.btnToolStripibranameRaporWord_Click);
             // 
             // raporOluşturToolStripMenuItem1
             // 
@@ -755,8 +755,8 @@ namespace KidemTazminatWinApp
             // raporOluşturToolStripMenuItem
             // 
             this.raporOluşturToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.btnToolStripDevexpresslKidemRaporla,
-            this.btnToolStripDevexpresslIhbarRaporla});
+            this.btnToolStripDevexpressKidemRaporla,
+            this.btnToolStripDevexpressIhbarRaporla});
             this.raporOluşturToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.raporOluşturToolStripMenuItem.ForeColor = System.Drawing.Color.Navy;
             this.raporOluşturToolStripMenuItem.Image = global::KıdemTazminatWinApp.Properties.Resources.numbers_white;
@@ -764,23 +764,23 @@ namespace KidemTazminatWinApp
             this.raporOluşturToolStripMenuItem.Size = new System.Drawing.Size(387, 26);
             this.raporOluşturToolStripMenuItem.Text = "Rapor Oluştur";
             // 
-            // btnToolStripDevexpresslKidemRaporla
+            // btnToolStripDevexpressKidemRaporla
             // 
-            this.btnToolStripDevexpresslKidemRaporla.Image = global::KıdemTazminatWinApp.Properties.Resources.number_3;
-            this.btnToolStripDevexpresslKidemRaporla.Name = "btnToolStripDevexpresslKidemRaporla";
-            this.btnToolStripDevexpresslKidemRaporla.ShortcutKeys = System.Windows.Forms.Keys.F9;
-            this.btnToolStripDevexpresslKidemRaporla.Size = new System.Drawing.Size(329, 26);
-            this.btnToolStripDevexpresslKidemRaporla.Text = "Kıdem Tazminatı Raporu Oluştur";
-            this.btnToolStripDevexpresslKidemRaporla.Click += new System.EventHandler(this.btnToolStripDevexpresslKidemRaporla_Click);
+            this.btnToolStripDevexpressKidemRaporla.Image = global::KıdemTazminatWinApp.Properties.Resources.number_3;
+            this.btnToolStripDevexpressKidemRaporla.Name = "btnToolStripDevexpressKidemRaporla";
+            this.btnToolStripDevexpressKidemRaporla.ShortcutKeys = System.Windows.Forms.Keys.F9;
+            this.btnToolStripDevexpressKidemRaporla.Size = new System.Drawing.Size(329, 26);
+            this.btnToolStripDevexpressKidemRaporla.Text = "Kıdem Tazminatı Raporu Oluştur";
+            this.btnToolStripDevexpressKidemRaporla.Click += new System.EventHandler(this.btnToolStripDevexpressKidemRaporla_Click);
             // 
-            // btnToolStripDevexpresslIhbarRaporla
+            // btnToolStripDevexpressIhbarRaporla
             // 
-            this.btnToolStripDevexpresslIhbarRaporla.Image = global::KıdemTazminatWinApp.Properties.Resources.misc_numbers_3;
-            this.btnToolStripDevexpresslIhbarRaporla.Name = "btnToolStripDevexpresslIhbarRaporla";
-            this.btnToolStripDevexpresslIhbarRaporla.ShortcutKeys = System.Windows.Forms.Keys.F10;
-            this.btnToolStripDevexpresslIhbarRaporla.Size = new System.Drawing.Size(329, 26);
-            this.btnToolStripDevexpresslIhbarRaporla.Text = "Ihbar Tazminatı Raporu Oluştur";
-            this.btnToolStripDevexpresslIhbarRaporla.Click += new System.EventHandler(this.btnToolStripDevexpresslIhbarRaporla_Click);
+            this.btnToolStripDevexpressIhbarRaporla.Image = global::KıdemTazminatWinApp.Properties.Resources.misc_numbers_3;
+            this.btnToolStripDevexpressIhbarRaporla.Name = "btnToolStripDevexpressIhbarRaporla";
+            this.btnToolStripDevexpressIhbarRaporla.ShortcutKeys = System.Windows.Forms.Keys.F10;
+            this.btnToolStripDevexpressIhbarRaporla.Size = new System.Drawing.Size(329, 26);
+            this.btnToolStripDevexpressIhbarRaporla.Text = "Ihbar Tazminatı Raporu Oluştur";
+            this.btnToolStripDevexpressIhbarRaporla.Click += new System.EventHandler(this.btnToolStripDevexpressIhbarRaporla_Click);
             // 
             // toolStripBtnHesapla
             // 
@@ -795,8 +795,8 @@ namespace KidemTazminatWinApp
             // 
             this.statusStrip1.ImageScalingSize = new System.Drawing.Size(20, 20);
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripStatusLabelTarih,
-            this.toolStripStatusLabelSaat,
+            this.toolStripStatusLabelWebAdresi,
+            this.toolStripStatusLabelVersiyon,
             this.toolStripSplitButton1});
             this.statusStrip1.Location = new System.Drawing.Point(0, 563);
             this.statusStrip1.Name = "statusStrip1";
@@ -804,19 +804,19 @@ namespace KidemTazminatWinApp
             this.statusStrip1.TabIndex = 10;
             this.statusStrip1.Text = "statusStrip1";
             // 
-            // toolStripStatusLabelTarih
+            // toolStripStatusLabelWebAdresi
             // 
-            this.toolStripStatusLabelTarih.ForeColor = System.Drawing.Color.Navy;
-            this.toolStripStatusLabelTarih.Name = "toolStripStatusLabelTarih";
-            this.toolStripStatusLabelTarih.Size = new System.Drawing.Size(182, 20);
-            this.toolStripStatusLabelTarih.Text = "www.tazminat-hesap.example";
+            this.toolStripStatusLabelWebAdresi.ForeColor = System.Drawing.Color.Navy;
+            this.toolStripStatusLabelWebAdresi.Name = "toolStripStatusLabelWebAdresi";
+            this.toolStripStatusLabelWebAdresi.Size = new System.Drawing.Size(182, 20);
+            this.toolStripStatusLabelWebAdresi.Text = "www.tazminat-hesap.example";
             // 
-            // toolStripStatusLabelSaat
+            // toolStripStatusLabelVersiyon
             // 
-            this.toolStripStatusLabelSaat.ForeColor = System.Drawing.Color.FromArgb(0, 64, 0);
-            this.toolStripStatusLabelSaat.Name = "toolStripStatusLabelSaat";
-            this.toolStripStatusLabelSaat.Size = new System.Drawing.Size(57, 20);
-            this.toolStripStatusLabelSaat.Text = "v1.1.0.2";
+            this.toolStripStatusLabelVersiyon.ForeColor = System.Drawing.Color.FromArgb(0, 64, 0);
+            this.toolStripStatusLabelVersiyon.Name = "toolStripStatusLabelVersiyon";
+            this.toolStripStatusLabelVersiyon.Size = new System.Drawing.Size(57, 20);
+            this.toolStripStatusLabelVersiyon.Text = "v1.1.0.2";
             // 
             // toolStripSplitButton1
             // 

@@ -19,7 +19,7 @@ namespace KidemTazminatWinApp
             base.Dispose(disposing);
         }
 
-        private void btnToolStripibranameRporWord_Click(object sender, EventArgs e)
+        private void btnToolStripibranameRaporWord_Click(object sender, EventArgs e)
         {
             try
             {
@@ -221,7 +221,7 @@ namespace KidemTazminatWinApp
         }
 
  
-        private void btnToolStripDevexpresslKidemRaporla_Click(object sender, EventArgs e)
+        private void btnToolStripDevexpressKidemRaporla_Click(object sender, EventArgs e)
         {
             try
             {
@@ -266,7 +266,7 @@ namespace KidemTazminatWinApp
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-        private void btnToolStripDevexpresslIhbarRaporla_Click(object sender, EventArgs e)
+        private void btnToolStripDevexpressIhbarRaporla_Click(object sender, EventArgs e)
         {
             try
             {

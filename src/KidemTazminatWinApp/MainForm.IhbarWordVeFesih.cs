@@ -176,19 +176,19 @@ namespace KidemTazminatWinApp
                 table.Cell(row, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphRight;
                 table.Cell(row, 2).Range.Text = (tazminatRaporu.NetIhbarTazminati).ToString("N2");
 
-                Microsoft.Office.Interop.Word.Paragraph text = document.Paragraphs.Add();
-                text.Range.Text = "Yukarıda Belirtilen Net Tazminatı Nakden Aldım.";
-                text.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
-                text.Range.InsertParagraphAfter();
+                Microsoft.Office.Interop.Word.Paragraph receipt = document.Paragraphs.Add();
+                receipt.Range.Text = "Yukarıda Belirtilen Net Tazminatı Nakden Aldım.";
+                receipt.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
+                receipt.Range.InsertParagraphAfter();
 
                 Microsoft.Office.Interop.Word.Paragraph employeeName = document.Paragraphs.Add();
                 employeeName.Range.Text = "Adı Soyadı : " + tazminatRaporu.CalisanAdi;
                 employeeName.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 employeeName.Range.InsertParagraphAfter();
 
-                Microsoft.Office.Interop.Word.Paragraph confirmation = document.Paragraphs.Add();
-                confirmation.Range.Text = "İmza :";
-                confirmation.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
+                Microsoft.Office.Interop.Word.Paragraph signature = document.Paragraphs.Add();
+                signature.Range.Text = "İmza :";
+                signature.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
 
                 using (var saveDialog = new SaveFileDialog())
                 {

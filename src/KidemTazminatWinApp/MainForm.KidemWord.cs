@@ -188,14 +188,14 @@ namespace KidemTazminatWinApp
                 onayPara.Range.InsertParagraphAfter();
 
 
-                Microsoft.Office.Interop.Word.Paragraph onayPara1 = document.Paragraphs.Add();
-                onayPara1.Range.Text = "Adı Soyadı : "+ tazminatRaporu.CalisanAdi;
-                onayPara1.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
-                onayPara1.Range.InsertParagraphAfter();
+                Microsoft.Office.Interop.Word.Paragraph adSoyadPara = document.Paragraphs.Add();
+                adSoyadPara.Range.Text = "Adı Soyadı : "+ tazminatRaporu.CalisanAdi;
+                adSoyadPara.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
+                adSoyadPara.Range.InsertParagraphAfter();
 
-                Microsoft.Office.Interop.Word.Paragraph onayPara2 = document.Paragraphs.Add();
-                onayPara2.Range.Text = "İmza :" ;
-                onayPara2.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
+                Microsoft.Office.Interop.Word.Paragraph imzaPara = document.Paragraphs.Add();
+                imzaPara.Range.Text = "İmza :" ;
+                imzaPara.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
 
                 // Dosyayı kaydetme
                 using (SaveFileDialog sfd = new SaveFileDialog())

@@ -64,20 +64,20 @@ namespace KidemTazminatWinApp
         private ToolStripDropDownButton toolStripDropDownButton1;
         private ToolStripButton toolStripBtnHesapla;
         private StatusStrip statusStrip1;
-        private ToolStripStatusLabel toolStripStatusLabelTarih;
-        private ToolStripStatusLabel toolStripStatusLabelSaat;
+        private ToolStripStatusLabel toolStripStatusLabelWebAdresi;
+        private ToolStripStatusLabel toolStripStatusLabelVersiyon;
         private ToolStripSplitButton toolStripSplitButton1;
         private ToolStripMenuItem hakkındaToolStripMenuItemHakkinda;
         private ToolStripMenuItem btnToolStripExcelKidemRaporla;
         private ToolStripMenuItem btnToolStripExcelihbarRaporla;
         private ToolStripMenuItem btnToolStripWordKidemRaporla;
         private ToolStripMenuItem btnToolStripWordihbarRaporla;
-        private ToolStripMenuItem bildirimelrToolStripMenuItem;
+        private ToolStripMenuItem bildirimlerToolStripMenuItem;
         private ToolStripMenuItem btnToolStripFesihBildirimiWord;
-        private ToolStripMenuItem btnToolStripibranameRporWord;
+        private ToolStripMenuItem btnToolStripibranameRaporWord;
         private ToolStripMenuItem raporOluşturToolStripMenuItem;
-        private ToolStripMenuItem btnToolStripDevexpresslKidemRaporla;
-        private ToolStripMenuItem btnToolStripDevexpresslIhbarRaporla;
+        private ToolStripMenuItem btnToolStripDevexpressKidemRaporla;
+        private ToolStripMenuItem btnToolStripDevexpressIhbarRaporla;
         private ToolStripMenuItem raporOluşturToolStripMenuItem1;
         private ToolStripMenuItem btnToolStripFesihBildirimiDevexpressRapor;
         private ToolStripMenuItem btnToolStripibranameDevexpressRapor;
@@ -154,9 +154,9 @@ namespace KidemTazminatWinApp
         /// </summary>
         private void MainForm_Load(object sender, EventArgs e)
         {
-            // Uygulamanın versiyonunu toolSrtipStatusLabelSaat' de göster
+            // Uygulamanın versiyonunu toolStripStatusLabelVersiyon'da göster
             var version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
-            toolStripStatusLabelSaat.Text = $"v{version.Major}.{version.Minor}.{version.Build}.{version.Revision}";
+            toolStripStatusLabelVersiyon.Text = $"v{version.Major}.{version.Minor}.{version.Build}.{version.Revision}";
 
             // Tarih kontrolü
             if (dtPGirisTarihi.EditValue == null)

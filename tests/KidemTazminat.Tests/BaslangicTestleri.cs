@@ -20,7 +20,7 @@ namespace KidemTazminat.Tests
             Assert.Contains("DamgaVergisiOrani=7,59", ini);
             Assert.Contains("KidemTazminatTavan=46655,43", ini);
             Assert.Contains("37=56", ini);
-            Assert.Equal("v1.1.0.2", Alan<ToolStripStatusLabel>(form, "toolStripStatusLabelSaat").Text);
+            Assert.Equal("v1.1.0.2", Alan<ToolStripStatusLabel>(form, "toolStripStatusLabelVersiyon").Text);
 
             // The banner picks a new text and colours every 5 s.
             var reklam = (LabelControl)Alan<AdBanner>(form, "adBanner").Controls[0];

@@ -47,7 +47,7 @@ namespace KidemTazminat.Tests
         [Theory]
         [InlineData("btnToolStripWordKidemRaporla", "KIDEM TAZMİNATI BORDROSU", "Kıdem Tazminatı Raporu başarıyla oluşturuldu.", "Brüt Kıdem Tazminatı122.452,05", "Damga Vergisi (Binde 7,59)929,41")]
         [InlineData("btnToolStripWordihbarRaporla", "İHBAR TAZMİNATI BORDROSU", "İhbar Tazminatı Raporu başarıyla oluşturuldu.", "Brüt İhbar Tazminatı65.333,33", "Damga Vergisi (Binde 7,59)495,88")]
-        [InlineData("btnToolStripibranameRporWord", "İBRANAME", "İbraname Raporu başarıyla oluşturuldu.", "Kıdem Tazminatı121.522,64 TL")]
+        [InlineData("btnToolStripibranameRaporWord", "İBRANAME", "İbraname Raporu başarıyla oluşturuldu.", "Kıdem Tazminatı121.522,64 TL")]
         public void WordBelgesiFormdakiDegerlerleKaydedilir(string oge, string baslik, string mesaj, params string[] degerler)
         {
             var form = HesaplanmisPencere();
@@ -70,7 +70,7 @@ namespace KidemTazminat.Tests
         [InlineData("btnToolStripWordKidemRaporla")]
         [InlineData("btnToolStripWordihbarRaporla")]
         [InlineData("btnToolStripFesihBildirimiWord")]
-        [InlineData("btnToolStripibranameRporWord")]
+        [InlineData("btnToolStripibranameRaporWord")]
         public void WordKaydiIptalEdilinceBelgeSorusuzKapanir(string oge)
         {
             var form = HesaplanmisPencere();

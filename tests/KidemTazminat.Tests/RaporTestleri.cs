@@ -11,8 +11,8 @@ namespace KidemTazminat.Tests
         private static string YaziciDosyasi => Path.Combine(Path.GetTempPath(), "XtraReports-yazici.txt");
 
         [Theory]
-        [InlineData("btnToolStripDevexpresslKidemRaporla", "KIDEM TAZMİNATI BORDROSU", "Brüt Kıdem Tazminatı | 122.452,05")]
-        [InlineData("btnToolStripDevexpresslIhbarRaporla", "İHBAR TAZMİNATI BORDROSU", "Brüt İhbar Tazminatı | 65.333,33")]
+        [InlineData("btnToolStripDevexpressKidemRaporla", "KIDEM TAZMİNATI BORDROSU", "Brüt Kıdem Tazminatı | 122.452,05")]
+        [InlineData("btnToolStripDevexpressIhbarRaporla", "İHBAR TAZMİNATI BORDROSU", "Brüt İhbar Tazminatı | 65.333,33")]
         [InlineData("btnToolStripFesihBildirimiDevexpressRapor", "FESİH BİLDİRİM TEBLİGATI", "gereğince 56 gün ihbar süreniz")]
         [InlineData("btnToolStripibranameDevexpressRapor", "İBRANAME", "Kıdem Tazminatı | 121.522,64 TL")]
         public void RaporOnizlemesiFormdakiDegerleriGosterir(string oge, string baslik, string deger)
@@ -34,9 +34,9 @@ namespace KidemTazminat.Tests
         [InlineData("btnToolStripExcelihbarRaporla")]
         [InlineData("btnToolStripWordKidemRaporla")]
         [InlineData("btnToolStripWordihbarRaporla")]
-        [InlineData("btnToolStripibranameRporWord")]
-        [InlineData("btnToolStripDevexpresslKidemRaporla")]
-        [InlineData("btnToolStripDevexpresslIhbarRaporla")]
+        [InlineData("btnToolStripibranameRaporWord")]
+        [InlineData("btnToolStripDevexpressKidemRaporla")]
+        [InlineData("btnToolStripDevexpressIhbarRaporla")]
         public void HesaplamadanOnceRaporReddedilir(string oge)
         {
             var form = AnaPencereAc();

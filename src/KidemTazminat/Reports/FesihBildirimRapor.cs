@@ -109,16 +109,16 @@ namespace KidemTazminat.Reports
             yPos += 220;
 
             // TEBLİĞ AÇIKLAMASI
-            var teblilgLabel = new DevExpress.XtraReports.UI.XRLabel();
+            var tebligLabel = new DevExpress.XtraReports.UI.XRLabel();
             // DateTime.Now is read at the moment LoadData runs, so the printed notification date
             // is the generation date, not a date taken from the report data.
-            teblilgLabel.Text = "4857 sayılı İş Kanununun 17.maddesi hükümleri uyarınca işbu fesih bildirimi tarafınıza tebliğ edilmiştir.\n" + 
+            tebligLabel.Text = "4857 sayılı İş Kanununun 17.maddesi hükümleri uyarınca işbu fesih bildirimi tarafınıza tebliğ edilmiştir.\n" + 
                                string.Format("Tebliğ Tarihi: {0:dd/MM/yyyy}", DateTime.Now);
-            teblilgLabel.LocationF = new PointF(0, yPos);
-            teblilgLabel.SizeF = new SizeF(727, 50);
-            teblilgLabel.Font = new DevExpress.Drawing.DXFont("Arial", 11, DevExpress.Drawing.DXFontStyle.Bold);
-            teblilgLabel.Multiline = true;
-            this.Detail.Controls.Add(teblilgLabel);
+            tebligLabel.LocationF = new PointF(0, yPos);
+            tebligLabel.SizeF = new SizeF(727, 50);
+            tebligLabel.Font = new DevExpress.Drawing.DXFont("Arial", 11, DevExpress.Drawing.DXFontStyle.Bold);
+            tebligLabel.Multiline = true;
+            this.Detail.Controls.Add(tebligLabel);
             yPos += 70;
 
             // TABLO - İmzalar

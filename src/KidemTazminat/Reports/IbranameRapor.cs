@@ -165,12 +165,12 @@ namespace KidemTazminat.Reports
             this.Detail.Controls.Add(alacakLabel);
             yPos += 25;
 
-            var table2 = new DevExpress.XtraReports.UI.XRTable();
-            table2.LocationF = new System.Drawing.PointF(0, yPos);
+            var alacakTable = new DevExpress.XtraReports.UI.XRTable();
+            alacakTable.LocationF = new System.Drawing.PointF(0, yPos);
             // Five rows of 25 give 125. Adding a row to alacakData means raising this height and
             // the yPos step below it.
-            table2.SizeF = new System.Drawing.SizeF(727, 125);
-            table2.Borders = DevExpress.XtraPrinting.BorderSide.All;
+            alacakTable.SizeF = new System.Drawing.SizeF(727, 125);
+            alacakTable.Borders = DevExpress.XtraPrinting.BorderSide.All;
 
             var alacakData = new[]
             {
@@ -201,10 +201,10 @@ namespace KidemTazminat.Reports
                 valueCell.Font = new DevExpress.Drawing.DXFont("Arial", 10);
 
                 row.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { labelCell, valueCell });
-                table2.Rows.Add(row);
+                alacakTable.Rows.Add(row);
             }
 
-            this.Detail.Controls.Add(table2);
+            this.Detail.Controls.Add(alacakTable);
             // 125 for the table plus a 20 gap.
             yPos += 145;
 
@@ -221,14 +221,14 @@ namespace KidemTazminat.Reports
             yPos += 70;
 
             // 5 ÇALIŞANIN İMZASI
-            var calisanAdi = new DevExpress.XtraReports.UI.XRLabel();
+            var calisanAdiLabel = new DevExpress.XtraReports.UI.XRLabel();
             // If CalisanAdi is null, this label is simply left blank; there is no placeholder like
             // the one in the notice report.
-            calisanAdi.Text = rapor.CalisanAdi;
-            calisanAdi.LocationF = new System.Drawing.PointF(0, yPos);
-            calisanAdi.SizeF = new System.Drawing.SizeF(727, 25);
-            calisanAdi.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.Detail.Controls.Add(calisanAdi);
+            calisanAdiLabel.Text = rapor.CalisanAdi;
+            calisanAdiLabel.LocationF = new System.Drawing.PointF(0, yPos);
+            calisanAdiLabel.SizeF = new System.Drawing.SizeF(727, 25);
+            calisanAdiLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.Detail.Controls.Add(calisanAdiLabel);
             yPos += 30;
 
             var imzaSatiri = new DevExpress.XtraReports.UI.XRLabel();

@@ -75,8 +75,8 @@ namespace KidemTazminatWinApp.Models
         }
 
         // Days counts whole days only, so any time-of-day part of the dates is dropped.
-        TimeSpan toplamGun = istenCikisTarihi - iseGirisTarihi;
-        int calismaGunSayisi = toplamGun.Days;
+        TimeSpan calismaSuresi = istenCikisTarihi - iseGirisTarihi;
+        int calismaGunSayisi = calismaSuresi.Days;
         // Uses 365-day years and 30-day months. Example: 800 days gives 2 years and 70 remaining
         // days, which is 2 months and 10 days.
         int calisilanYil = calismaGunSayisi / 365;

@@ -111,7 +111,7 @@ namespace KidemTazminatWinApp.Models
             int kidemYil,
             int kidemAy,
             int kidemGun,
-            int hakEtigiIhbarGunu)
+            int hakEttigiIhbarGunu)
         {
             BrutKidemTazminati = brutKidemTazminati;
             KidemTazminatiDamgaVergisi = kidemDamgaVergisi;
@@ -127,7 +127,7 @@ namespace KidemTazminatWinApp.Models
             KidemYil = kidemYil;
             KidemAy = kidemAy;
             KidemGun = kidemGun;
-            HakEttigiIhbarGunu = hakEtigiIhbarGunu;
+            HakEttigiIhbarGunu = hakEttigiIhbarGunu;
         }
     }
 }

@@ -168,10 +168,10 @@ namespace KıdemTazminatWinApp.Forms
         private void Parametreler_Load(object sender, EventArgs e)
         {
             this.KeyPreview = true;
-            this.KeyPress += MainForm_KeyPress;
+            this.KeyPress += Parametreler_KeyPress;
         }
 
-        private void MainForm_KeyPress(object sender, KeyPressEventArgs e)
+        private void Parametreler_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
             {

@@ -67,19 +67,19 @@ namespace KıdemTazminatWinApp.Helpers
             // Bantlar
             ReportHeaderBand baslikBandi = new ReportHeaderBand();
             DetailBand detayBandi = new DetailBand();
-            PageHeaderBand sayfaBasliBandi = new PageHeaderBand();
+            PageHeaderBand sayfaBaslikBandi = new PageHeaderBand();
             PageFooterBand sayfaAltBilgiBandi = new PageFooterBand();
 
             baslikBandi.Height = 100;
             // All content is placed by absolute offsets in this single detail band. The last
             // element, the footnote, ends at 720 + 200 + 30 = 950, which is past this 900 height.
             detayBandi.Height = 900;
-            sayfaBasliBandi.Height = 50;
+            sayfaBaslikBandi.Height = 50;
             sayfaAltBilgiBandi.Height = 50;
 
             // The range order here does not set the print order; each band kind has a fixed place
             // in the layout.
-            raporum.Bands.AddRange(new Band[] { baslikBandi, sayfaBasliBandi, detayBandi, sayfaAltBilgiBandi });
+            raporum.Bands.AddRange(new Band[] { baslikBandi, sayfaBaslikBandi, detayBandi, sayfaAltBilgiBandi });
 
             // Rapor başlığı
             XRLabel baslikLabel = new XRLabel
@@ -130,12 +130,12 @@ namespace KıdemTazminatWinApp.Helpers
             // Floor drops the fractional day left by any time-of-day part in the two dates, while
             // the total in brackets is rounded by N0, so the two figures can differ by one day.
             double gun = Math.Floor(kalanGun % 30);
-            string calismasuresi = $"{yil} Yıl {ay} Ay {gun} Gün ({calismaSuresi.TotalDays:N0} gün)";
+            string calismaSuresiMetni = $"{yil} Yıl {ay} Ay {gun} Gün ({calismaSuresi.TotalDays:N0} gün)";
 
             AddInfoBox(detayBandi, "ÇALIŞMA BİLGİLERİ", yPozisyon, new string[] {
         $"İşe Giriş Tarihi: {rapor.IseGirisTarihi:dd.MM.yyyy}",
         $"İşten Çıkış Tarihi: {rapor.IstenCikisTarihi:dd.MM.yyyy}",
-        $"Çalışma Süresi: {calismasuresi}",
+        $"Çalışma Süresi: {calismaSuresiMetni}",
         $"Son Brüt Ücret: {rapor.BrutMaas:N2} TL",
         rapor.KidemTazminatTavan < rapor.BrutMaas ?
             $"Tavan Ücret: {rapor.KidemTazminatTavan:N2} TL (Tavan uygulandı)" : string.Empty
