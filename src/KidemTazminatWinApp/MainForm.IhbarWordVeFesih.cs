@@ -44,10 +44,9 @@ namespace KidemTazminatWinApp
                 title.Range.InsertParagraphAfter();
 
                 // İşveren Bilgileri Tablosu
-                Microsoft.Office.Interop.Word.Tables tables = document.Tables;
                 // Each table is placed in the last paragraph of the document, so the order of the
                 // Add calls sets the order of the blocks on the page.
-                table = tables.Add(document.Paragraphs.Last.Range, 5, 2); // 2 columns for key-value pairs
+                table = document.Tables.Add(document.Paragraphs.Last.Range, 5, 2); // 2 columns for key-value pairs
                 table.Borders.Enable = 0;
                 table.Columns[1].Width = word.InchesToPoints(3f);
                 table.Columns[2].Width = word.InchesToPoints(3f);
@@ -81,11 +80,10 @@ namespace KidemTazminatWinApp
                 employeeInfoTitle.Range.InsertParagraphAfter();
 
                 // Çalışan Bilgileri Tablosu
-                tables = document.Tables;
                 // The 13 rows here must match the 13 row blocks filled below. row is incremented
                 // after every block except the last, so it ends at 13; one more block would
                 // address a row that does not exist.
-                table = tables.Add(document.Paragraphs.Last.Range, 13, 2); // 13 rows, 2 columns
+                table = document.Tables.Add(document.Paragraphs.Last.Range, 13, 2); // 13 rows, 2 columns
                 table.Borders.Enable = 1;
                 table.Columns[1].Width = word.InchesToPoints(3f);
                 table.Columns[2].Width = word.InchesToPoints(3f);
@@ -143,7 +141,7 @@ namespace KidemTazminatWinApp
                 table.Cell(row, 1).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
                 table.Cell(row, 1).Range.Text = "Brüt İhbar Tazminatı";
                 table.Cell(row, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphRight;
-                table.Cell(row, 2).Range.Text = (tazminatRaporu.BrutIhbarTazminati).ToString("N2");
+                table.Cell(row, 2).Range.Text = tazminatRaporu.BrutIhbarTazminati.ToString("N2");
                 row++;
 
                 table.Cell(row, 1).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
@@ -154,9 +152,8 @@ namespace KidemTazminatWinApp
 
                 // The stamp-duty rate is only shown in the label, as a per-thousand figure. The
                 // amount printed beside it is the value already held in tazminatRaporu.
-                decimal damgaVergisiOrani = Convert.ToDecimal(iniAyarlari.DamgaVergisiOrani);
                 table.Cell(row, 1).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
-                table.Cell(row, 1).Range.Text = string.Format("Damga Vergisi (Binde {0})", damgaVergisiOrani);
+                table.Cell(row, 1).Range.Text = string.Format("Damga Vergisi (Binde {0})", iniAyarlari.DamgaVergisiOrani);
                 table.Cell(row, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphRight;
                 table.Cell(row, 2).Range.Text = tazminatRaporu.IhbarTazminatiDamgaVergisi.ToString("N2");
                 row++;
@@ -174,7 +171,7 @@ namespace KidemTazminatWinApp
                 table.Cell(row, 1).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
                 table.Cell(row, 1).Range.Text = "Net İhbar Tazminatı";
                 table.Cell(row, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphRight;
-                table.Cell(row, 2).Range.Text = (tazminatRaporu.NetIhbarTazminati).ToString("N2");
+                table.Cell(row, 2).Range.Text = tazminatRaporu.NetIhbarTazminati.ToString("N2");
 
                 Microsoft.Office.Interop.Word.Paragraph receipt = document.Paragraphs.Add();
                 receipt.Range.Text = "Yukarıda Belirtilen Net Tazminatı Nakden Aldım.";
@@ -369,9 +366,8 @@ namespace KidemTazminatWinApp
                 if (foundIndex != -1)
                 {
                     int kelimeSirasi = mainTextRange.Text.Substring(0, foundIndex).Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Length;
-                    Microsoft.Office.Interop.Word.Range wordRange = mainTextRange;
-                    wordRange.Words[kelimeSirasi + 1].Font.Bold = 1;
-                    wordRange.Words[kelimeSirasi + 3].Font.Bold = 1;
+                    mainTextRange.Words[kelimeSirasi + 1].Font.Bold = 1;
+                    mainTextRange.Words[kelimeSirasi + 3].Font.Bold = 1;
                 }
 
                 // Tebliğ Tarihi
@@ -388,11 +384,10 @@ namespace KidemTazminatWinApp
                 // İmza ve Notlar
                 document.Paragraphs.Add();
 
-                Microsoft.Office.Interop.Word.Tables tableSignatures = document.Tables;
                 // The signature table holds five rows: headings, employer title and employee ID
                 // number, role and employee name, both addresses, and the stamp and signature
                 // captions.
-                Microsoft.Office.Interop.Word.Table tableSignature = tableSignatures.Add(document.Paragraphs.Last.Range, 5, 2); // 5 rows, 2 columns
+                Microsoft.Office.Interop.Word.Table tableSignature = document.Tables.Add(document.Paragraphs.Last.Range, 5, 2); // 5 rows, 2 columns
                 tableSignature.Borders.Enable = 1;
 
                 tableSignature.Columns[1].Width = word.InchesToPoints(3f);

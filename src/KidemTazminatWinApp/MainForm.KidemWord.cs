@@ -167,11 +167,10 @@ namespace KidemTazminatWinApp
                 calisanTable.Cell(satirIndex, 2).Range.Text = tazminatRaporu.KidemTazminati.ToString("N2");
                 satirIndex++;
 
-                 // The stamp tax rate is shown per mille, as the label says. A rate of 7,59 prints
-                 // as "Binde 7,59"; the amount itself comes already computed from the report.
-                 var damgaOrani =    Convert.ToDecimal(iniAyarlari.DamgaVergisiOrani);
+                // The stamp tax rate is shown per mille, as the label says. A rate of 7,59 prints
+                // as "Binde 7,59"; the amount itself comes already computed from the report.
                 calisanTable.Cell(satirIndex, 1).Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
-                calisanTable.Cell(satirIndex, 1).Range.Text = $"Damga Vergisi (Binde {damgaOrani})";
+                calisanTable.Cell(satirIndex, 1).Range.Text = $"Damga Vergisi (Binde {iniAyarlari.DamgaVergisiOrani})";
                 calisanTable.Cell(satirIndex, 2).Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;
                 calisanTable.Cell(satirIndex, 2).Range.Text = tazminatRaporu.HesaplananDamgaVergisi.ToString("N2");
                 satirIndex++;
@@ -244,14 +243,14 @@ namespace KidemTazminatWinApp
                 {
                     // Closed without saving: after a cancelled save or an error, a hidden Word
                     // would otherwise wait for an answer to its save prompt.
-                    ((Microsoft.Office.Interop.Word._Document)document).Close(WdSaveOptions.wdDoNotSaveChanges);
+                    document.Close(WdSaveOptions.wdDoNotSaveChanges);
                     // The document is released before the application that owns it.
                     if (System.Runtime.InteropServices.Marshal.IsComObject(document)) System.Runtime.InteropServices.Marshal.ReleaseComObject(document);
                 }
 
                 if (wordApp != null)
                 {
-                    ((Microsoft.Office.Interop.Word._Application)wordApp).Quit();
+                    wordApp.Quit();
                     if (System.Runtime.InteropServices.Marshal.IsComObject(wordApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
                 }
 

@@ -364,9 +364,6 @@ namespace KidemTazminatWinApp
             {
                 DateTime girisTarihi = dtPGirisTarihi.DateTime;
                 DateTime cikisTarihi = dtPCikisTarihi.DateTime;
-                // calismaSuresi is computed here but never read again in this method; only the raw
-                // dates go to the helper.
-                TimeSpan calismaSuresi = cikisTarihi - girisTarihi;
                 decimal brutMaas = Convert.ToDecimal(txtToplamBrutUcret.EditValue ?? 0);
 
                 // Stops before any calculation when the total gross is zero or negative. Empty

@@ -40,22 +40,12 @@ namespace Microsoft.Office.Interop.Word
         wdColorGray50 = 8421504
     }
 
-    public interface _Application
-    {
-        void Quit();
-    }
-
     public enum WdSaveOptions
     {
         wdDoNotSaveChanges = 0
     }
 
-    public interface _Document
-    {
-        void Close(object SaveChanges = null);
-    }
-
-    public class Application : _Application
+    public class Application
     {
         public bool Visible { get; set; }
         public Documents Documents { get; } = new Documents();
@@ -83,7 +73,7 @@ namespace Microsoft.Office.Interop.Word
         public float RightMargin { get; set; } = 72f;
     }
 
-    public class Document : _Document
+    public class Document
     {
         internal readonly List<object> Body = new List<object>(); // Paragraph and Table objects in order
         private bool saved;

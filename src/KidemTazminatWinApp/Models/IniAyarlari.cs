@@ -63,7 +63,7 @@ namespace KidemTazminatWinApp.Models
     private string GetIniValue(string section, string key, string defaultValue = "0")
     {
         StringBuilder sb = new StringBuilder(255);
-        GetPrivateProfileString(section, key, defaultValue, sb, 255, iniDosyaYolu);
+        GetPrivateProfileString(section, key, defaultValue, sb, sb.Capacity, iniDosyaYolu);
         
         // Türkçe karakterleri düzelt
         return Helpers.TurkceKarakterHelper.TurkceKarakterleriDuzelt(sb.ToString());
@@ -99,7 +99,7 @@ namespace KidemTazminatWinApp.Models
             KidemGunu = Convert.ToInt32(GetIniValue("KidemTazminati", "KidemGunu", "30"));
             
             // Gelir Vergisi
-            for (int i = 1; i <= 5; i++)
+            for (int i = 1; i <= GelirVergisiOranlari.Length; i++)
             {
                 string oran = GetIniValue("GV", $"Oran{i}", "0");
                 string dilim = GetIniValue("GV", $"Dilim{i}", "0");

@@ -66,7 +66,7 @@ namespace KıdemTazminatWinApp.Forms
                 txtGelirVergisiMatrahi.EditValue = iniAyarlari.GelirVergisiMatrahi;
 
                 // Gelir vergisi oran ve dilimleri
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < txtOranlar.Length; i++)
                 {
                     // The settings lists must hold at least five entries. With fewer, an exception
                     // is caught below, and the remaining brackets and notice fields keep their
@@ -123,10 +123,10 @@ namespace KıdemTazminatWinApp.Forms
                 iniAyarlari.SaveGelirVergisiMatrahi(Convert.ToDecimal(txtGelirVergisiMatrahi.EditValue));
 
                 // Gelir vergisi oran ve dilimleri
-                var dilimler = new decimal[5][];
+                var dilimler = new decimal[txtOranlar.Length][];
                 // Each row is [rate, limit]. Rate sits at index 0 and limit at index 1, in bracket
                 // order 1 to 5.
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < txtOranlar.Length; i++)
                 {
                     dilimler[i] = new decimal[2];
                     dilimler[i][0] = Convert.ToDecimal(txtOranlar[i].EditValue);
