@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace KidemTazminat.Reports
 {
-    // 2. Fesih Bildirim Tebliğ Raporu
+    // Fesih Bildirim Tebliğ Raporu
     public class FesihBildirimRapor : DevExpress.XtraReports.UI.XtraReport
     {
         private DevExpress.XtraReports.UI.DetailBand Detail;
@@ -52,7 +52,7 @@ namespace KidemTazminat.Reports
             this.ReportHeader.HeightF = 60f;
 
             //
-            // XtraReport1
+            // FesihBildirimRapor
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
                 this.ReportHeader, this.TopMargin, this.BottomMargin, this.Detail});

@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace KidemTazminat.Reports
 {
-    // 3. İbraname Raporu
+    // İbraname Raporu
     public class IbranameRapor : DevExpress.XtraReports.UI.XtraReport
     {
         private DevExpress.XtraReports.UI.DetailBand Detail;
@@ -54,7 +54,7 @@ namespace KidemTazminat.Reports
             this.ReportHeader.HeightF = 60f;
 
             //
-            // XtraReport1
+            // IbranameRapor
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
                 this.ReportHeader, this.TopMargin, this.BottomMargin, this.Detail});
@@ -86,7 +86,7 @@ namespace KidemTazminat.Reports
             // follows this pattern of height plus a margin.
             yPos += 60;
 
-            // 1 İŞVEREN BÖLÜMÜ
+            // İŞVEREN BÖLÜMÜ
             var employerLabel = new DevExpress.XtraReports.UI.XRLabel();
             // This sentence is a fixed 50 tall with no CanGrow, so a long name or company title
             // can be clipped.
@@ -101,7 +101,7 @@ namespace KidemTazminat.Reports
             this.Detail.Controls.Add(employerLabel);
             yPos += 70;
 
-            // 2 ÇALIŞAN BÖLÜMÜ
+            // ÇALIŞAN BÖLÜMÜ
             var calisanLabel = new DevExpress.XtraReports.UI.XRLabel();
             calisanLabel.Text = "Çalışan Bilgileri:";
             calisanLabel.Font = new DevExpress.Drawing.DXFont("Arial", 10, DevExpress.Drawing.DXFontStyle.Bold);
@@ -156,7 +156,7 @@ namespace KidemTazminat.Reports
             // 150 for the table plus a 20 gap.
             yPos += 170;
 
-            // 3 ALACAKLARIM DETAYI
+            // ALACAKLARIM DETAYI
             var alacakLabel = new DevExpress.XtraReports.UI.XRLabel();
             alacakLabel.Text = "Alacaklarımın Detayı:";
             alacakLabel.Font = new DevExpress.Drawing.DXFont("Arial", 10, DevExpress.Drawing.DXFontStyle.Bold);
@@ -208,7 +208,7 @@ namespace KidemTazminat.Reports
             // 125 for the table plus a 20 gap.
             yPos += 145;
 
-            // 4 İBRA BEYANI
+            // İBRA BEYANI
             var ibraLabel = new DevExpress.XtraReports.UI.XRLabel();
             // The statement is stamped with the generation date from DateTime.Now, in the same way
             // as the notice report.
@@ -220,7 +220,7 @@ namespace KidemTazminat.Reports
             this.Detail.Controls.Add(ibraLabel);
             yPos += 70;
 
-            // 5 ÇALIŞANIN İMZASI
+            // ÇALIŞANIN İMZASI
             var calisanAdiLabel = new DevExpress.XtraReports.UI.XRLabel();
             // If CalisanAdi is null, this label is simply left blank; there is no placeholder like
             // the one in the notice report.
@@ -262,7 +262,7 @@ namespace KidemTazminat.Reports
             // 
             this.bottomMarginBand1.Name = "bottomMarginBand1";
             //
-            // XtraReport1
+            // IbranameRapor
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1, this.detailBand1, this.bottomMarginBand1 });
             this.Version = "22.2";
