@@ -160,12 +160,12 @@ namespace KidemTazminatWinApp
 
                 // Total deductions are income tax plus stamp duty. For example, 1,200.00 + 75.90
                 // gives 1,275.90.
-                decimal toplamOdemeler = tazminatRaporu.IhbarTazminatiGelirVergisi + tazminatRaporu.IhbarTazminatiDamgaVergisi;
+                decimal toplamKesintiler = tazminatRaporu.IhbarTazminatiGelirVergisi + tazminatRaporu.IhbarTazminatiDamgaVergisi;
 
                 table.Cell(row, 1).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
                 table.Cell(row, 1).Range.Text = "Toplam Kesintiler";
                 table.Cell(row, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphRight;
-                table.Cell(row, 2).Range.Text = toplamOdemeler.ToString("N2");
+                table.Cell(row, 2).Range.Text = toplamKesintiler.ToString("N2");
                 row++;
 
                 table.Cell(row, 1).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
